@@ -1,0 +1,10 @@
+namespace CYVETRO
+{
+    public partial class helpFrm
+    {
+        public helpFrm()
+        {
+            InitializeComponent();
+        }
+    }
+}
