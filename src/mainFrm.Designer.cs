@@ -31,23 +31,29 @@ namespace CYVETRO
         [global::System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            this.components = new global::System.ComponentModel.Container();
             this.listEvents = new global::System.Windows.Forms.ListView();
             this.ColumnHeader1 = new global::System.Windows.Forms.ColumnHeader();
             this.ColumnHeader2 = new global::System.Windows.Forms.ColumnHeader();
+            this.ColumnHeader3 = new global::System.Windows.Forms.ColumnHeader();
             this.btnAdd = new global::System.Windows.Forms.Button();
             this.btnAdd.Click += new global::System.EventHandler(this.btnAdd_Click);
             this.btnEdit = new global::System.Windows.Forms.Button();
             this.btnEdit.Click += new global::System.EventHandler(this.btnEdit_Click);
             this.btnInterval = new global::System.Windows.Forms.Button();
             this.btnInterval.Click += new global::System.EventHandler(this.btnInterval_Click);
+            this.btnViewStatus = new global::System.Windows.Forms.Button();
+            this.btnViewStatus.Click += new global::System.EventHandler(this.btnViewStatus_Click);
             this.btnHelp = new global::System.Windows.Forms.Button();
             this.btnHelp.Click += new global::System.EventHandler(this.btnHelp_Click);
             this.lblInterval = new global::System.Windows.Forms.Label();
+            this.Timer1 = new global::System.Windows.Forms.Timer(this.components);
+            this.Timer1.Tick += new global::System.EventHandler(this.Timer1_Tick);
             this.SuspendLayout();
             // 
             // listEvents
             // 
-            this.listEvents.Columns.AddRange(new global::System.Windows.Forms.ColumnHeader[] { this.ColumnHeader1, this.ColumnHeader2 });
+            this.listEvents.Columns.AddRange(new global::System.Windows.Forms.ColumnHeader[] { this.ColumnHeader1, this.ColumnHeader2, this.ColumnHeader3 });
             this.listEvents.FullRowSelect = true;
             this.listEvents.HideSelection = false;
             this.listEvents.Location = new global::System.Drawing.Point(12, 12);
@@ -67,6 +73,11 @@ namespace CYVETRO
             // 
             this.ColumnHeader2.Text = "Value";
             this.ColumnHeader2.Width = 150;
+            // 
+            // ColumnHeader3
+            // 
+            this.ColumnHeader3.Text = "Status";
+            this.ColumnHeader3.Width = 150;
             // 
             // btnAdd
             // 
@@ -95,6 +106,15 @@ namespace CYVETRO
             this.btnInterval.Text = "Interval";
             this.btnInterval.UseVisualStyleBackColor = true;
             // 
+            // btnViewStatus
+            // 
+            this.btnViewStatus.Location = new global::System.Drawing.Point(255, 268);
+            this.btnViewStatus.Name = "btnViewStatus";
+            this.btnViewStatus.Size = new global::System.Drawing.Size(85, 23);
+            this.btnViewStatus.TabIndex = 4;
+            this.btnViewStatus.Text = "View Status";
+            this.btnViewStatus.UseVisualStyleBackColor = true;
+            // 
             // btnHelp
             // 
             this.btnHelp.Location = new global::System.Drawing.Point(397, 268);
@@ -120,6 +140,7 @@ namespace CYVETRO
             this.ClientSize = new global::System.Drawing.Size(484, 322);
             this.Controls.Add(this.lblInterval);
             this.Controls.Add(this.btnHelp);
+            this.Controls.Add(this.btnViewStatus);
             this.Controls.Add(this.btnInterval);
             this.Controls.Add(this.btnEdit);
             this.Controls.Add(this.btnAdd);
@@ -140,6 +161,9 @@ namespace CYVETRO
         internal virtual global::System.Windows.Forms.ColumnHeader ColumnHeader2 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set; }
 
+        internal virtual global::System.Windows.Forms.ColumnHeader ColumnHeader3 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set; }
+
         internal virtual global::System.Windows.Forms.Button btnAdd { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set; }
 
@@ -149,10 +173,16 @@ namespace CYVETRO
         internal virtual global::System.Windows.Forms.Button btnInterval { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set; }
 
+        internal virtual global::System.Windows.Forms.Button btnViewStatus { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set; }
+
         internal virtual global::System.Windows.Forms.Button btnHelp { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set; }
 
         internal virtual global::System.Windows.Forms.Label lblInterval { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set; }
+
+        internal virtual global::System.Windows.Forms.Timer Timer1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set; }
     }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CYVETRO.My;
 using Xunit;
@@ -11,14 +12,17 @@ namespace CYVETRO.Tests
 {
     public class MainFrmTests
     {
-        // A fresh main window, shown as the program shows it; this thread's dialogs start new too.
-        private static mainFrm NewMain()
+        // A fresh main window with the given ping interval, shown as the program shows it; this
+        // thread's other windows start new too.
+        private static mainFrm NewMain(int intervalSec = 10000)
         {
             MyProject.Forms.mainFrm = null;
             MyProject.Forms.eventFrm = null;
             MyProject.Forms.setIntervalFrm = null;
             MyProject.Forms.helpFrm = null;
+            MyProject.Forms.viewStatusFrm = null;
             var main = MyProject.Forms.mainFrm;
+            main.intervalSec = intervalSec;
             main.Show();
             Application.DoEvents();
             return main;
@@ -31,7 +35,7 @@ namespace CYVETRO.Tests
         {
             var seen = new HashSet<Form>();
             int ticks = 0;
-            using (var timer = new Timer { Interval = 100 })
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
@@ -137,6 +141,41 @@ namespace CYVETRO.Tests
 
             Assert.True(MyProject.Forms.helpFrm.Visible);
             Assert.Contains("Interval", MyProject.Forms.helpFrm.Label1.Text);
+        }
+
+        [Fact]
+        public void TickPingsEveryRowAndTakesTheNewInterval()
+        {
+            var main = NewMain(100);
+            main.listEvents.Items.Add(new ListViewItem(new[] { "Local", "localhost" }));
+            main.listEvents.Items.Add(new ListViewItem(new[] { "Nowhere", "no-such-host.invalid" }));
+            main.intervalSec = 300;
+
+            var until = DateTime.Now.AddSeconds(5);
+            while (main.listEvents.Items[1].SubItems.Count < 3 && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+
+            Assert.Matches("^Success [0-9]+ ms$", main.listEvents.Items[0].SubItems[2].Text);
+            Assert.Contains("no-such-host.invalid", main.listEvents.Items[1].SubItems[2].Text);
+            Assert.Equal(300, main.Timer1.Interval);
+        }
+
+        [Fact]
+        public void ViewStatusShowsEveryRowAsAPage()
+        {
+            var main = NewMain();
+            main.listEvents.Items.Add(new ListViewItem(new[] { "Local", "localhost", "Success 0 ms" }));
+            main.listEvents.Items.Add(new ListViewItem(new[] { "New", "<host>" }));
+
+            main.btnViewStatus.PerformClick();
+
+            Assert.True(MyProject.Forms.viewStatusFrm.Visible);
+            string page = main.status_page();
+            Assert.Contains("<tr><td>Local</td><td>localhost</td><td>Success 0 ms</td></tr>", page);
+            Assert.Contains("<tr><td>New</td><td>&lt;host&gt;</td><td></td></tr>", page);
         }
     }
 }
