@@ -28,27 +28,30 @@ namespace CYVETRO
         {
             // Taken again on each tick, so a new interval applies from the next one.
             Timer1.Interval = intervalSec;
-            foreach (ListViewItem item in listEvents.Items)
+            using (var ping = new Ping())
             {
-                string status;
-                try
+                foreach (ListViewItem item in listEvents.Items)
                 {
-                    PingReply reply = new Ping().Send(item.SubItems[1].Text);
-                    status = reply.Status + " " + reply.RoundtripTime + " ms";
-                }
-                catch (Exception ex)
-                {
-                    status = ex.GetBaseException().Message;
-                }
+                    string status;
+                    try
+                    {
+                        PingReply reply = ping.Send(item.SubItems[1].Text);
+                        status = reply.Status + " " + reply.RoundtripTime + " ms";
+                    }
+                    catch (Exception ex)
+                    {
+                        status = ex.GetBaseException().Message;
+                    }
 
-                // Rows from eventFrm have two subitems; the first tick adds the Status one.
-                if (item.SubItems.Count < 3)
-                {
-                    item.SubItems.Add(status);
-                }
-                else
-                {
-                    item.SubItems[2].Text = status;
+                    // Rows from eventFrm have two subitems; the first tick adds the Status one.
+                    if (item.SubItems.Count < 3)
+                    {
+                        item.SubItems.Add(status);
+                    }
+                    else
+                    {
+                        item.SubItems[2].Text = status;
+                    }
                 }
             }
         }
