@@ -9,25 +9,25 @@ namespace CYVETRO
     public partial class mainFrm
     {
         // Ping interval in milliseconds, as setIntervalFrm stores it; the spinner starts at 10 seconds.
-        public int intervalSec;
+        public int intervalMs;
 
         public mainFrm()
         {
             Load += new EventHandler(mainFrm_Load);
-            intervalSec = 10000;
+            intervalMs = 10000;
             InitializeComponent();
         }
 
         private void mainFrm_Load(object sender, EventArgs e)
         {
-            Timer1.Interval = intervalSec;
+            Timer1.Interval = intervalMs;
             Timer1.Start();
         }
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
             // Taken again on each tick, so a new interval applies from the next one.
-            Timer1.Interval = intervalSec;
+            Timer1.Interval = intervalMs;
             using (var ping = new Ping())
             {
                 foreach (ListViewItem item in listEvents.Items)

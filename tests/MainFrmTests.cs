@@ -14,7 +14,7 @@ namespace CYVETRO.Tests
     {
         // A fresh main window with the given ping interval, shown as the program shows it; this
         // thread's other windows start new too.
-        private static mainFrm NewMain(int intervalSec = 10000)
+        private static mainFrm NewMain(int intervalMs = 10000)
         {
             MyProject.Forms.mainFrm = null;
             MyProject.Forms.eventFrm = null;
@@ -22,7 +22,7 @@ namespace CYVETRO.Tests
             MyProject.Forms.helpFrm = null;
             MyProject.Forms.viewStatusFrm = null;
             var main = MyProject.Forms.mainFrm;
-            main.intervalSec = intervalSec;
+            main.intervalMs = intervalMs;
             main.Show();
             Application.DoEvents();
             return main;
@@ -128,7 +128,7 @@ namespace CYVETRO.Tests
                 dialog.Button1.PerformClick();
             });
 
-            Assert.Equal(12000, main.intervalSec);
+            Assert.Equal(12000, main.intervalMs);
             Assert.Equal("Interval: 12", main.lblInterval.Text);
         }
 
@@ -149,7 +149,7 @@ namespace CYVETRO.Tests
             var main = NewMain(100);
             main.listEvents.Items.Add(new ListViewItem(new[] { "Local", "localhost" }));
             main.listEvents.Items.Add(new ListViewItem(new[] { "Nowhere", "no-such-host.invalid" }));
-            main.intervalSec = 300;
+            main.intervalMs = 300;
 
             var until = DateTime.Now.AddSeconds(5);
             while (main.listEvents.Items[1].SubItems.Count < 3 && DateTime.Now < until)
